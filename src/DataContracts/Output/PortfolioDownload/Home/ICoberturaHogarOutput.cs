@@ -1,0 +1,22 @@
+using System.Runtime.InteropServices;
+
+namespace CaldeNix.DataContracts.Output.PortfolioDownload.Home
+{
+    /// <summary>
+    /// Home coverage; it has the same members as ICoberturaOutput.
+    /// </summary>
+    [Guid("EAA4976A-45C3-4BC5-BC04-E474F4C3C801")]
+    public interface ICoberturaHogarOutput
+    {
+        int? CodigoCobertura { get; set; }
+        int? NumeroCobertura { get; set; }
+        string CodigoSise { get; set; }
+        double SumaAsegurada { get; set; }
+        double Prima { get; set; }
+        double PrimaSinDescuento { get; set; }
+        /// <summary>
+        /// Non-nullable, so a missing deductible reads as 0.
+        /// </summary>
+        double Franquicia { get; set; }
+    }
+}

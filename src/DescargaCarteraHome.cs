@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using CaldeNix.DataContracts.Output.PortfolioDownload;
+
+namespace CaldeNix
+{
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("EAA4976A-45C3-4BC5-0001-E474F4C3C800")]
+    public class DescargaCarteraHome : DescargaCartera, IDescargaCarteraHome
+    {
+        /// <summary>
+        /// Starting empty lets ArrayLotes return an empty array instead of failing when no batches
+        /// were loaded.
+        /// </summary>
+        public DescargaCarteraHome()
+        {
+            Lotes = new List<LoteHomeOutput>();
+        }
+
+        /// <summary>
+        /// COM sees an array; each get copies the list, and setting null throws
+        /// ArgumentNullException.
+        /// </summary>
+        public LoteHomeOutput[] ArrayLotes
+        {
+            get
+            {
+                return Lotes.ToArray();
+            }
+            set
+            {
+                Lotes = new List<LoteHomeOutput>(value);
+            }
+        }
+        internal List<LoteHomeOutput> Lotes { get; set; }
+    }
+}
