@@ -20,6 +20,7 @@ using CoberturaOutput = CaldeNix.DataContracts.Output.PortfolioDownload.Cobertur
 using ConfirmacionLoteOutput = CaldeNix.DataContracts.Output.PortfolioDownload.ConfirmacionLoteOutput;
 using ICoberturaOutput = CaldeNix.DataContracts.Output.PortfolioDownload.ICoberturaOutput;
 using IConfirmacionLoteOutput = CaldeNix.DataContracts.Output.PortfolioDownload.IConfirmacionLoteOutput;
+using ConfirmarLoteInput = CaldeNix.DataContracts.Input.ConfirmarLoteInput;
 
 namespace CaldeNix
 {
@@ -31,8 +32,12 @@ namespace CaldeNix
     public class Connector
     {
         //URIs
-        private const string UriDescargaCartera =
+        private const string UriDescargaCarteraPorDefecto =
             @"https://svc.aseguradora.example:9011/ZALDEFEN/PortfolioDownload/DescargaCartera.svc";
+
+        // The environment variable URI_DESCARGA_CARTERA, when set, replaces the default address.
+        private static string UriDescargaCartera =>
+            Environment.GetEnvironmentVariable("URI_DESCARGA_CARTERA") ?? UriDescargaCarteraPorDefecto;
 
         //Connection
         private IDescargaCartera _connectionDescargaCarteraClient;

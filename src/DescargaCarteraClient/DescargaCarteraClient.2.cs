@@ -205,7 +205,7 @@ namespace CaldeNix.DescargaCarteraClient {
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataAccessFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ConfirmarLoteInvalidDataAccessFaul" +
             "tFault", Name="InvalidDataAccessFault", Namespace="http://schemas.datacontract.org/2004/07/Service.Core.Zaldefen.FaultContracts.Portf" +
             "olioDownload")]
-        CaldeNix.DataContracts.Output.PortfolioDownload.ConfirmacionLoteOutput ConfirmarLote(CaldeNix.DataContracts.Input.PortfolioDownload.ConfirmarLoteInput loteConfirmado);
+        CaldeNix.DescargaCarteraClient.ConfirmacionLoteOutput ConfirmarLote(CaldeNix.DescargaCarteraClient.ConfirmarLoteInput loteConfirmado);
         
         [System.ServiceModel.OperationContractAttribute(Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteHome", ReplyAction="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteHomeResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.AuthorizationFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteHomeAuthorizationFaultFau" +
@@ -217,7 +217,7 @@ namespace CaldeNix.DescargaCarteraClient {
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataAccessFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteHomeInvalidDataAccessFault" +
             "Fault", Name="InvalidDataAccessFault", Namespace="http://schemas.datacontract.org/2004/07/Service.Core.Zaldefen.FaultContracts.Portfol" +
             "ioDownload")]
-        CaldeNix.DataContracts.Output.PortfolioDownload.LoteOutput[] ObtenerLoteHome();
+        CaldeNix.DescargaCarteraClient.LoteOutput[] ObtenerLoteHome();
         
         [System.ServiceModel.OperationContractAttribute(Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteMarine", ReplyAction="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteMarineResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteMarineInvalidDataFaultFa" +
@@ -229,7 +229,7 @@ namespace CaldeNix.DescargaCarteraClient {
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataAccessFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteMarineInvalidData" +
             "AccessFaultFault", Name="InvalidDataAccessFault", Namespace="http://schemas.datacontract.org/2004/07/Service.Core.Zaldefen.FaultC" +
             "ontracts.PortfolioDownload")]
-        CaldeNix.DataContracts.Output.PortfolioDownload.LoteOutput[] ObtenerLoteMarine();
+        CaldeNix.DescargaCarteraClient.LoteOutput[] ObtenerLoteMarine();
         
         [System.ServiceModel.OperationContractAttribute(Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteMotor", ReplyAction="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteMotorResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataAccessFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteMotorInvalidDataAcces" +
@@ -241,7 +241,7 @@ namespace CaldeNix.DescargaCarteraClient {
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteMotorInvalidDataFaultFau" +
             "lt", Name="InvalidDataFault", Namespace="http://schemas.datacontract.org/2004/07/Service.Core.Zaldefen.FaultContracts.PortfolioDo" +
             "wnload")]
-        CaldeNix.DataContracts.Output.PortfolioDownload.LoteOutput[] ObtenerLoteMotor();
+        CaldeNix.DescargaCarteraClient.LoteOutput[] ObtenerLoteMotor();
         
         [System.ServiceModel.OperationContractAttribute(Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLotePersonalAccident", ReplyAction="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLotePersonalAccidentResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataAccessFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLotePersonalAccidentInvalidD" +
@@ -253,7 +253,7 @@ namespace CaldeNix.DescargaCarteraClient {
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.AuthorizationFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLotePersonalAccidentAuthori" +
             "zationFaultFault", Name="AuthorizationFault", Namespace="http://schemas.datacontract.org/2004/07/Service.Core.Zaldefen.FaultContrac" +
             "ts.PortfolioDownload")]
-        CaldeNix.DataContracts.Output.PortfolioDownload.LoteOutput[] ObtenerLotePersonalAccident();
+        CaldeNix.DescargaCarteraClient.LoteOutput[] ObtenerLotePersonalAccident();
         
         [System.ServiceModel.OperationContractAttribute(Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLoteProperty", ReplyAction="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLotePropertyResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataAccessFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLotePropertyInvalidDataAccess" +
@@ -265,6 +265,6 @@ namespace CaldeNix.DescargaCarteraClient {
         [System.ServiceModel.FaultContractAttribute(typeof(CaldeNix.DescargaCarteraClient.InvalidDataFault), Action="RSA.B2B.Zaldefen.PortfolioDownload/IDescargaCartera/ObtenerLotePropertyInvalidDataFault" +
             "Fault", Name="InvalidDataFault", Namespace="http://schemas.datacontract.org/2004/07/Service.Core.Zaldefen.FaultContracts.PortfolioD" +
             "ownload")]
-        CaldeNix.DataContracts.Output.PortfolioDownload.LoteOutput[] ObtenerLoteProperty();
+        CaldeNix.DescargaCarteraClient.LoteOutput[] ObtenerLoteProperty();
     }
 }

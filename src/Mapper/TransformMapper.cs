@@ -177,6 +177,7 @@ namespace CaldeNix.Mapper
 				persona.CodigoCondicionFiscal = entrada.CodigoCondicionFiscal;
 				persona.CodigoIngresosBrutos = entrada.CodigoIngresosBrutos;
 				persona.Email = entrada.Email;
+				persona.NumeroAsegurado = entrada.NumeroAsegurado;
 				// Phones, addresses and documents are appended in source order onto the output's
 				// own collections. ToList throws if a source collection is null, so each one is
 				// required to be at least empty.
@@ -571,7 +572,12 @@ namespace CaldeNix.Mapper
 			       		NumeroCobertura = entrada.NumeroCobertura,
 			       		Prima = Convert.ToDouble(Decimal.Round(entrada.Prima, 2)),
 			       		PrimaSinDescuento = Convert.ToDouble(Decimal.Round(entrada.PrimaSinDescuento, 2)),
-			       		SumaAsegurada = Convert.ToDouble(Decimal.Round(entrada.SumaAsegurada, 2))
+			       		SumaAsegurada = Convert.ToDouble(Decimal.Round(entrada.SumaAsegurada, 2)),
+			       		CodigoRc = entrada.CodigoRc,
+			       		PrimaAnual = Convert.ToDouble(Decimal.Round(entrada.PrimaAnual, 2)),
+			       		PrimaCascos = Convert.ToDouble(Decimal.Round(entrada.PrimaCascos, 2)),
+			       		PrimaAccesorio = Convert.ToDouble(Decimal.Round(entrada.PrimaAccesorio, 2)),
+			       		PrimaRc = Convert.ToDouble(Decimal.Round(entrada.PrimaRc, 2))
 			       	};
 		}
 
