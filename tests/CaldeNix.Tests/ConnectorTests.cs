@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using CaldeNix.DataContracts.Output.PortfolioDownload;
 using Xunit;
 
@@ -106,6 +107,18 @@ namespace CaldeNix.Tests
             var lotes = _connector.ObtenerDescargaCarteraMotor(StandIn.Usuario, StandIn.Clave).ArrayLotes;
             Assert.DoesNotContain(lotes, lote => lote.NumeroLote == 102);
             Assert.Contains(lotes, lote => lote.NumeroLote == 101);
+        }
+
+        [Fact]
+        public void GeneratedClientCallsTheService()
+        {
+            var cliente = new DescargaCarteraClient.DescargaCarteraClient(Binding.ObtenerCustomBinding(), new EndpointAddress(_servicio.Direccion));
+            cliente.ClientCredentials.UserName.UserName = StandIn.Usuario;
+            cliente.ClientCredentials.UserName.Password = StandIn.Clave;
+
+            var lote = cliente.ObtenerLoteProperty().Single();
+            Assert.Equal(501, lote.NumeroLote);
+            Assert.IsType<DescargaCarteraClient.ComercioOutput>(lote.Polizas.Single().Items.Single());
         }
 
         [Fact]

@@ -23,6 +23,7 @@ namespace CaldeNix.Tests
 
         public string Datos { get; } = Carpeta();
         public string Trabajo { get; } = Carpeta();
+        public string Direccion { get; }
 
         public StandIn()
         {
@@ -69,7 +70,8 @@ namespace CaldeNix.Tests
                 Thread.Sleep(100);
             }
 
-            Environment.SetEnvironmentVariable("URI_DESCARGA_CARTERA", $"https://localhost:{puerto}/ZALDEFEN/PortfolioDownload/DescargaCartera.svc");
+            Direccion = $"https://localhost:{puerto}/ZALDEFEN/PortfolioDownload/DescargaCartera.svc";
+            Environment.SetEnvironmentVariable("URI_DESCARGA_CARTERA", Direccion);
             Environment.CurrentDirectory = Trabajo;
         }
 
