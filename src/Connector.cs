@@ -26,8 +26,8 @@ namespace CaldeNix
 {
     /// <summary>
     /// Entry point for portfolio downloads and batch confirmation. Each public call builds a fresh
-    /// channel from the credentials it is given and returns a result object whose Error carries the
-    /// outcome instead of throwing.
+    /// channel from the credentials it is given, closes it before it returns, and returns a result
+    /// object whose Error carries the outcome instead of throwing.
     /// </summary>
     public class Connector
     {
@@ -41,6 +41,7 @@ namespace CaldeNix
 
         //Connection
         private IDescargaCartera _connectionDescargaCarteraClient;
+        private ChannelFactory<IDescargaCartera> _channelFactoryDescargaCartera;
 
         /// <summary>
         /// One mapper instance is shared by every call on this connector, so its transforms must
@@ -73,6 +74,7 @@ namespace CaldeNix
             //Canal de comunicacion
             ChannelFactory<IDescargaCartera> channelFactory =
                 new ChannelFactory<IDescargaCartera>(binding, epAddress);
+            _channelFactoryDescargaCartera = channelFactory;
 
             //Maximo tamaño de propiedades
             foreach (OperationDescription op in channelFactory.Endpoint.Contract.Operations)
@@ -103,9 +105,34 @@ namespace CaldeNix
             //Aplico cambios
             _connectionDescargaCarteraClient = channelFactory.CreateChannel();
 
-            // The channel is also kept in a field, so each new connection overwrites the one
-            // before it on this instance.
+            // The channel and its factory are also kept in fields, so each new connection
+            // overwrites the one before it on this instance, and the public call that opened them
+            // closes them when it ends.
             return _connectionDescargaCarteraClient;
+        }
+
+        /// <summary>
+        /// Cierra el canal y la fabrica de la ultima conexion; los aborta si no se pueden cerrar.
+        /// </summary>
+        private void CerrarConexionDescargaCartera()
+        {
+            foreach (ICommunicationObject conexion in new[] { (ICommunicationObject)_connectionDescargaCarteraClient, _channelFactoryDescargaCartera })
+            {
+                if (conexion == null)
+                    continue;
+                try
+                {
+                    conexion.Close();
+                }
+                catch (CommunicationException)
+                {
+                    conexion.Abort();
+                }
+                catch (TimeoutException)
+                {
+                    conexion.Abort();
+                }
+            }
         }
 
         /// <summary>
@@ -184,6 +211,11 @@ namespace CaldeNix
             {
                 confirmarLote.Error.Codigo = Error.ECodigo.ErrorNoReconocido;
                 confirmarLote.Error.Descripcion.Add(errorFaultException.Message);
+            }
+            finally
+            {
+                //Cierre de la conexion
+                CerrarConexionDescargaCartera();
             }
 
             // When no fault occurs, Codigo keeps its initial NoError value.
@@ -334,6 +366,11 @@ namespace CaldeNix
                     Directory.CreateDirectory(@"C:\DescargaMotor");
                 File.WriteAllText(@"C:\DescargaMotor\Exception.txt", info + "\n\nSTACKS\n\n" + trace);
             }
+            finally
+            {
+                //Cierre de la conexion
+                CerrarConexionDescargaCartera();
+            }
 
             // If saving a file fails, the exception handler runs before mapping, so Lotes stays
             // empty even when batches were downloaded.
@@ -412,6 +449,11 @@ namespace CaldeNix
                 descargaCartera.Error.Codigo = Error.ECodigo.ErrorNoReconocido;
                 descargaCartera.Error.Descripcion.Add(errorFaultException.Message);
             }
+            finally
+            {
+                //Cierre de la conexion
+                CerrarConexionDescargaCartera();
+            }
 
             return descargaCartera;
         }
@@ -486,6 +528,11 @@ namespace CaldeNix
             {
                 descargaCartera.Error.Codigo = Error.ECodigo.ErrorNoReconocido;
                 descargaCartera.Error.Descripcion.Add(errorFaultException.Message);
+            }
+            finally
+            {
+                //Cierre de la conexion
+                CerrarConexionDescargaCartera();
             }
 
             return descargaCartera;
@@ -562,6 +609,11 @@ namespace CaldeNix
                 descargaCartera.Error.Codigo = Error.ECodigo.ErrorNoReconocido;
                 descargaCartera.Error.Descripcion.Add(errorFaultException.Message);
             }
+            finally
+            {
+                //Cierre de la conexion
+                CerrarConexionDescargaCartera();
+            }
 
             return descargaCartera;
         }
@@ -636,6 +688,11 @@ namespace CaldeNix
             {
                 descargaCartera.Error.Codigo = Error.ECodigo.ErrorNoReconocido;
                 descargaCartera.Error.Descripcion.Add(errorFaultException.Message);
+            }
+            finally
+            {
+                //Cierre de la conexion
+                CerrarConexionDescargaCartera();
             }
 
             return descargaCartera;

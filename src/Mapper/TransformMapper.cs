@@ -239,7 +239,7 @@ namespace CaldeNix.Mapper
 			salida.PorcentajeTasaSuper = Convert.ToDouble(Decimal.Round(entrada.PorcentajeTasaSuper, 2));
 			salida.PorcentajeServiciosSociales = Convert.ToDouble(Decimal.Round(entrada.PorcentajeServiciosSociales, 2));
 			salida.PorcentajeBonificacionNormal = Convert.ToDouble(Decimal.Round(entrada.PorcentajeBonificacionNormal, 2));
-			salida.SumaAsegurada = Convert.ToDouble(entrada.SumaAsegurada);
+			salida.SumaAsegurada = Convert.ToDouble(Decimal.Round(entrada.SumaAsegurada, 2));
 			salida.PrimaAnual = Convert.ToDouble(Decimal.Round(entrada.PrimaAnual, 2));
 			salida.DerechoEmision = Convert.ToDouble(Decimal.Round(entrada.DerechoEmision, 2));
 			salida.PremioAnual = Convert.ToDouble(Decimal.Round(entrada.PremioAnual, 2));

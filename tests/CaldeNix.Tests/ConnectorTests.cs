@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using CaldeNix.DataContracts.Output.PortfolioDownload;
 using Xunit;
@@ -104,6 +105,11 @@ namespace CaldeNix.Tests
 
             Assert.Equal(Error.ECodigo.NoError, confirmacion.Error.Codigo);
             Assert.Equal(2, confirmacion.ConfirmacionLote.Estado);
+            foreach (string campo in new[] { "_connectionDescargaCarteraClient", "_channelFactoryDescargaCartera" })
+            {
+                var conexion = (ICommunicationObject)typeof(Connector).GetField(campo, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_connector);
+                Assert.Equal(CommunicationState.Closed, conexion.State);
+            }
             var lotes = _connector.ObtenerDescargaCarteraMotor(StandIn.Usuario, StandIn.Clave).ArrayLotes;
             Assert.DoesNotContain(lotes, lote => lote.NumeroLote == 102);
             Assert.Contains(lotes, lote => lote.NumeroLote == 101);
