@@ -47,7 +47,7 @@ namespace CaldeNix
         /// One mapper instance is shared by every call on this connector, so its transforms must
         /// not keep per-call state.
         /// </summary>
-        private readonly TransformMapper _transforMapper = new TransformMapper();
+        private readonly TransformMapper _transformMapper = new TransformMapper();
 
         /// <summary>
         /// Metodo privado para mantener la conexion a descarga cartera.
@@ -83,8 +83,7 @@ namespace CaldeNix
                 // deserialize; operations without a DataContractSerializer behavior are left
                 // unchanged.
                 DataContractSerializerOperationBehavior dataContractBehavior =
-                    op.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                        as DataContractSerializerOperationBehavior;
+                    op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 // Operations serialized by another serializer carry no such behavior, so a null
                 // result is skipped rather than dereferenced.
                 if (dataContractBehavior != null)
@@ -94,7 +93,7 @@ namespace CaldeNix
             }
 
             //Remover viejo behavior
-            var currentBehavior = (ClientCredentials)channelFactory.Endpoint.Behaviors.Find<ClientCredentials>();
+            var currentBehavior = channelFactory.Endpoint.Behaviors.Find<ClientCredentials>();
             // An endpoint may hold only one ClientCredentials behavior, so the default one has to
             // be removed before the new one is added, or adding it fails.
             channelFactory.Endpoint.Behaviors.Remove(currentBehavior);
@@ -187,10 +186,10 @@ namespace CaldeNix
                     new ServiceConnection(UriDescargaCartera, userName, password);
 
                 //Conexion
-                IDescargaCartera c = CreateConnectionDescargaCartera(serviceConnection);
+                IDescargaCartera canal = CreateConnectionDescargaCartera(serviceConnection);
 
                 //Confirmacion del lote
-                DescargaCarteraClient.ConfirmacionLoteOutput confirmacionLoteOutput = c.ConfirmarLote(_transforMapper.TransformLoteInput(confirmarLoteInput));
+                DescargaCarteraClient.ConfirmacionLoteOutput confirmacionLoteOutput = canal.ConfirmarLote(_transformMapper.TransformLoteInput(confirmarLoteInput));
                 // Only the Estado value is copied from the service output into the connector's own
                 // contract.
                 confirmarLote.ConfirmacionLote = new DataContracts.Output.PortfolioDownload.ConfirmacionLoteOutput { Estado = confirmacionLoteOutput.Estado };
@@ -248,10 +247,10 @@ namespace CaldeNix
                 ServiceConnection serviceConnection = new ServiceConnection(UriDescargaCartera, userName, password);
 
                 //Conexion
-                IDescargaCartera c = CreateConnectionDescargaCartera(serviceConnection);
+                IDescargaCartera canal = CreateConnectionDescargaCartera(serviceConnection);
 
                 //Descarga Cartera Motor
-                LoteOutput[] responseLotesMotor = c.ObtenerLoteMotor();
+                LoteOutput[] responseLotesMotor = canal.ObtenerLoteMotor();
 
                 //Recorremos todos los lotes para grabarlo en archivo
                 foreach (LoteOutput lote in responseLotesMotor)
@@ -279,7 +278,7 @@ namespace CaldeNix
                 }
 
                 //Agregamos todos los lotes a la variable de salida
-                (responseLotesMotor.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transforMapper.TransformLoteMotor(lote)));
+                (responseLotesMotor.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transformMapper.TransformLoteMotor(lote)));
             }
             catch (FaultException<AuthorizationFault> errorAuthorizationFault)
             {
@@ -342,20 +341,20 @@ namespace CaldeNix
                     Directory.CreateDirectory(@"C:\DescargaMotor");
                 File.WriteAllText(@"C:\DescargaMotor\FaultException.txt", info + "\nSTACK\n" + trace);
             }
-            catch (Exception errorExeption)
+            catch (Exception errorException)
             {
                 descargaCartera.Error.Codigo = Error.ECodigo.ErrorNoReconocido;
-                descargaCartera.Error.Descripcion.Add(errorExeption.Message);
+                descargaCartera.Error.Descripcion.Add(errorException.Message);
                 var info = new StringBuilder();
                 var trace = new StringBuilder();
                 // The counter numbers each level of the chain, so a fault with two inner
                 // exceptions gives entries "Mensaje 0" to "Mensaje 2".
                 int i = 0;
-                info.Append("Mensaje " + i + ": " + errorExeption.Message + "\n");
+                info.Append("Mensaje " + i + ": " + errorException.Message + "\n");
                 // i is read, then incremented after this line, so info and trace both use the same
                 // number for each exception.
-                trace.Append("Mensaje " + i++ + ": \n" + errorExeption.StackTrace + "\n");
-                var innerException = errorExeption.InnerException;
+                trace.Append("Mensaje " + i++ + ": \n" + errorException.StackTrace + "\n");
+                var innerException = errorException.InnerException;
                 while (innerException != null)
                 {
                     info.Append("Mensaje " + i + ": " + innerException.Message + "\n");
@@ -403,10 +402,10 @@ namespace CaldeNix
                 ServiceConnection serviceConnection = new ServiceConnection(UriDescargaCartera, userName, password);
 
                 //Conexion
-                IDescargaCartera c = CreateConnectionDescargaCartera(serviceConnection);
+                IDescargaCartera canal = CreateConnectionDescargaCartera(serviceConnection);
 
                 //Descarga Cartera Home
-                LoteOutput[] responseLoteHome = c.ObtenerLoteHome();
+                LoteOutput[] responseLoteHome = canal.ObtenerLoteHome();
 
                 //Recorremos todos los lotes para grabarlo en archivo
                 foreach (LoteOutput lote in responseLoteHome)
@@ -432,7 +431,7 @@ namespace CaldeNix
                 }
 
                 //Agregamos todos los lotes a la variable de salida
-                (responseLoteHome.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transforMapper.TransformLoteHome(lote)));
+                (responseLoteHome.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transformMapper.TransformLoteHome(lote)));
             }
             catch (FaultException<AuthorizationFault> errorAuthorizationFault)
             {
@@ -484,10 +483,10 @@ namespace CaldeNix
                 ServiceConnection serviceConnection = new ServiceConnection(UriDescargaCartera, userName, password);
 
                 //Conexion
-                IDescargaCartera c = CreateConnectionDescargaCartera(serviceConnection);
+                IDescargaCartera canal = CreateConnectionDescargaCartera(serviceConnection);
 
                 //Descarga Cartera Marine
-                LoteOutput[] responseLoteMarine = c.ObtenerLoteMarine();
+                LoteOutput[] responseLoteMarine = canal.ObtenerLoteMarine();
 
                 //Recorremos todos los lotes para grabarlo en archivo
                 foreach (LoteOutput lote in responseLoteMarine)
@@ -512,7 +511,7 @@ namespace CaldeNix
                 }
 
                 //Agregamos todos los lotes a la variable de salida
-                (responseLoteMarine.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transforMapper.TransformLoteMarine(lote)));
+                (responseLoteMarine.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transformMapper.TransformLoteMarine(lote)));
             }
             catch (FaultException<AuthorizationFault> errorAuthorizationFault)
             {
@@ -564,10 +563,10 @@ namespace CaldeNix
                 ServiceConnection serviceConnection = new ServiceConnection(UriDescargaCartera, userName, password);
 
                 //Conexion
-                IDescargaCartera c = CreateConnectionDescargaCartera(serviceConnection);
+                IDescargaCartera canal = CreateConnectionDescargaCartera(serviceConnection);
 
                 //Descarga Cartera Personal Accident
-                LoteOutput[] responseLotePersonalAccident = c.ObtenerLotePersonalAccident();
+                LoteOutput[] responseLotePersonalAccident = canal.ObtenerLotePersonalAccident();
 
                 //Recorremos todos los lotes para grabarlo en archivo
                 foreach (LoteOutput lote in responseLotePersonalAccident)
@@ -592,7 +591,7 @@ namespace CaldeNix
                 }
 
                 //Agregamos todos los lotes a la variable de salida
-                (responseLotePersonalAccident.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transforMapper.TransformLotePersonalAccident(lote)));
+                (responseLotePersonalAccident.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transformMapper.TransformLotePersonalAccident(lote)));
             }
             catch (FaultException<AuthorizationFault> errorAuthorizationFault)
             {
@@ -644,10 +643,10 @@ namespace CaldeNix
                 ServiceConnection serviceConnection = new ServiceConnection(UriDescargaCartera, userName, password);
 
                 //Conexion
-                IDescargaCartera c = CreateConnectionDescargaCartera(serviceConnection);
+                IDescargaCartera canal = CreateConnectionDescargaCartera(serviceConnection);
 
                 //Descarga Cartera Property
-                LoteOutput[] responseLoteProperty = c.ObtenerLoteProperty();
+                LoteOutput[] responseLoteProperty = canal.ObtenerLoteProperty();
 
                 //Recorremos todos los lotes para grabarlo en archivo
                 foreach (LoteOutput lote in responseLoteProperty)
@@ -672,7 +671,7 @@ namespace CaldeNix
                 }
 
                 //Agregamos todos los lotes a la variable de salida
-                (responseLoteProperty.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transforMapper.TransformLoteProperty(lote)));
+                (responseLoteProperty.ToList()).ForEach(lote => descargaCartera.Lotes.Add(_transformMapper.TransformLoteProperty(lote)));
             }
             catch (FaultException<AuthorizationFault> errorAuthorizationFault)
             {
